@@ -6,10 +6,7 @@ public class MokuMokuRen : MonoBehaviour {
 	UISpriteAnimation uisaMokuMokuEye;
 	Stg3 gcStg;
 
-	/// <summary>
-	/// Lowercase "onDestroy" is not a Unity message name, so Unity never calls it.
-	/// </summary>
-	void onDestroy() {
+	void OnDestroy() {
 		uisaMokuMokuEye = null;
 		fWaitSeconds = 0;
 	}

@@ -1,0 +1,5 @@
+using UnityEngine;
+
+public class Stg3 : MonoBehaviour {
+	public bool bMokumokurenSitirinSet;
+}
